@@ -1,0 +1,3 @@
+public class PinManager {
+	public static PinManager Instance=new PinManager();
+}
